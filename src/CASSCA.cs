@@ -958,8 +958,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("Stop", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.Stop();
-                return rtnValue;
+	            return ocx.Stop();
         }
 
         public virtual int ReadPLU(int idept,int ipluno)
@@ -968,8 +967,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("ReadPLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.ReadPLU(idept, ipluno);
-                return rtnValue;
+	            return ocx.ReadPLU(idept, ipluno);
         }
 
         public virtual int ReadMSG(int imsgno)
@@ -978,8 +976,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("ReadMSG", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.ReadMSG(imsgno);
-                return rtnValue;
+	            return ocx.ReadMSG(imsgno);
         }
 
         public virtual int DeletePLU(int deptno,int pluno)
@@ -988,8 +985,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("DeletePLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.DeletePLU(deptno, pluno);
-                return rtnValue;
+	            return ocx.DeletePLU(deptno, pluno);
         }
 
         public virtual int DeleteAllPLU(int deptno,int pluno)
@@ -998,8 +994,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("DeleteAllPLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.DeleteAllPLU(deptno, pluno);
-                return rtnValue;
+	            return ocx.DeleteAllPLU(deptno, pluno);
         }
 
         public virtual int ConnectionEx(object sIP,int iPort,int iScaleID,int iModel,
@@ -1009,9 +1004,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("ConnectionEx", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.ConnectionEx(sIP, iPort,
+	            return ocx.ConnectionEx(sIP, iPort,
                     iScaleID, iModel, sVersion);
-                return rtnValue;
         }
 
         public virtual int ConnectionEx2(object sIP,int iPort,int iScaleID,int iModel,
@@ -1021,9 +1015,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("ConnectionEx2", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.ConnectionEx2(sIP, iPort, 
+	            return ocx.ConnectionEx2(sIP, iPort, 
                     iScaleID, iModel, sVersion, iDataType);
-                return rtnValue;
         }
 
         public virtual int GetVersion()
@@ -1032,8 +1025,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetVersion();
-                return rtnValue;
+	            return ocx.GetVersion();
         }
 
         public virtual int GetRMemPLU()
@@ -1042,8 +1034,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetRMemPLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetRMemPLU();
-                return rtnValue;
+	            return ocx.GetRMemPLU();
         }
 
         public virtual int GetRMemDING()
@@ -1052,8 +1043,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetRMemDING", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetRMemDING();
-                return rtnValue;
+	            return ocx.GetRMemDING();
         }
 
         public virtual int SendData(object sIP,int iModel,object sVersion,int iTransType,
@@ -1063,9 +1053,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("SendData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.SendData(sIP, iModel, sVersion, 
+	            return ocx.SendData(sIP, iModel, sVersion, 
                     iTransType, iDataType, sData);
-                return rtnValue;
         }
 
         public virtual int DisconnectOne(object sIP)
@@ -1074,8 +1063,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("DisconnectOne", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.DisconnectOne(sIP);
-                return rtnValue;
+	            return ocx.DisconnectOne(sIP);
         }
 
         public virtual int SendDataProperty(object sIP,int iModel,object sVersion,int iTransType,
@@ -1085,9 +1073,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("SendDataProperty", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.SendDataProperty(sIP, iModel, 
+	            return ocx.SendDataProperty(sIP, iModel, 
                     sVersion, iTransType, iDataType);
-                return rtnValue;
         }
 
         public virtual int DisconnectOneEx(string sIP,short shScaleID)
@@ -1096,8 +1083,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("DisconnectOneEx", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.DisconnectOneEx(sIP, shScaleID);
-                return rtnValue;
+	            return ocx.DisconnectOneEx(sIP, shScaleID);
         }
 
         public virtual int ConnectionEx3(string sIP,int iPort,short shScaleID,int iModel,
@@ -1107,9 +1093,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("ConnectionEx3", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.ConnectionEx3(sIP, iPort, shScaleID, iModel, 
+	            return ocx.ConnectionEx3(sIP, iPort, shScaleID, iModel, 
                     sVersion, iDataType);
-                return rtnValue;
         }
 
         public virtual int SendDataString(string sIP,short shScaleID,int iModel,
@@ -1119,9 +1104,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("SendDataString", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.SendDataString(sIP, shScaleID, iModel, sVersion, 
+	            return ocx.SendDataString(sIP, shScaleID, iModel, sVersion, 
                     iTransType, iDataType, sData);
-                return rtnValue;
         }
 
         public virtual int SendDataBstr(string sIP,short shScaleID,int iModel,string sVersion,
@@ -1131,9 +1115,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("SendDataBstr", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.SendDataBstr(sIP, shScaleID, iModel, sVersion, 
+	            return ocx.SendDataBstr(sIP, shScaleID, iModel, sVersion, 
                     iTransType, iDataType, vData);
-                return rtnValue;
         }
 
         public virtual int ConnectionEx4(string sIP,int iPort,short shScaleID,int iModel,
@@ -1143,9 +1126,8 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("ConnectionEx4", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.ConnectionEx4(sIP, iPort, shScaleID, iModel, sVersion, 
+	            return ocx.ConnectionEx4(sIP, iPort, shScaleID, iModel, sVersion, 
                     iDataType, iTCPType);
-                return rtnValue;
         }
 
         public virtual void AboutBox()
@@ -1163,8 +1145,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("Connection", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.Connection(sIP, iPort, iScaleID, iModel);
-                return rtnValue;
+	            return ocx.Connection(sIP, iPort, iScaleID, iModel);
         }
 
         public virtual int DisconnectAll()
@@ -1173,8 +1154,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("DisconnectAll", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.DisconnectAll();
-                return rtnValue;
+	            return ocx.DisconnectAll();
         }
 
         public virtual int SendMSG()
@@ -1183,8 +1163,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("SendMSG", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.SendMSG();
-                return rtnValue;
+	            return ocx.SendMSG();
         }
 
         public virtual int RecvMSG()
@@ -1193,8 +1172,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("RecvMSG", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.RecvMSG();
-                return rtnValue;
+	            return ocx.RecvMSG();
         }
 
         public virtual int DeleteMSG(int msgno)
@@ -1203,8 +1181,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("DeleteMSG", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.DeleteMSG(msgno);
-                return rtnValue;
+	            return ocx.DeleteMSG(msgno);
         }
 
         public virtual int RecvMSGData(ref object vData)
@@ -1213,8 +1190,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("RecvMSGData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.RecvMSGData(ref vData);
-                return rtnValue;
+	            return ocx.RecvMSGData(ref vData);
         }
 
         public virtual int AddMessage(object vMessage)
@@ -1223,8 +1199,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("AddMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.AddMessage(vMessage);
-                return rtnValue;
+	            return ocx.AddMessage(vMessage);
         }
 
         public virtual int SendPLU()
@@ -1233,8 +1208,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("SendPLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.SendPLU();
-                return rtnValue;
+	            return ocx.SendPLU();
         }
 
         public virtual int RecvPLU()
@@ -1243,8 +1217,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("RecvPLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.RecvPLU();
-                return rtnValue;
+	            return ocx.RecvPLU();
         }
 
         public virtual int RecvPLUData(ref object vData)
@@ -1253,8 +1226,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("RecvPLUData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.RecvPLUData(ref vData);
-                return rtnValue;
+	            return ocx.RecvPLUData(ref vData);
         }
 
         public virtual int AddPLU(object vplu)
@@ -1263,8 +1235,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("AddPLU", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.AddPLU(vplu);
-                return rtnValue;
+	            return ocx.AddPLU(vplu);
         }
 
         public virtual int GetState()
@@ -1273,8 +1244,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetState", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetState();
-                return rtnValue;
+	            return ocx.GetState();
         }
 
         public virtual int GetLibVersion()
@@ -1283,8 +1253,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetLibVersion", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetLibVersion();
-                return rtnValue;
+	            return ocx.GetLibVersion();
         }
 
         public virtual int GetScaleInfo()
@@ -1293,8 +1262,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetScaleInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetScaleInfo();
-                return rtnValue;
+	            return ocx.GetScaleInfo();
         }
 
         public virtual int GetScaleInfoData(object vip,ref object vData)
@@ -1303,8 +1271,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetScaleInfoData", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetScaleInfoData(vip, ref vData);
-                return rtnValue;
+	            return ocx.GetScaleInfoData(vip, ref vData);
         }
 
         public virtual int GetTransStatus(object vip,int ltype,ref int pResult)
@@ -1313,8 +1280,7 @@ namespace AxCASSCALELib
                 {
                     throw new AxHost.InvalidActiveXStateException("GetTransStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
                 }
-	            int rtnValue = ocx.GetTransStatus(vip, ltype, ref pResult);
-                return rtnValue;
+	            return ocx.GetTransStatus(vip, ltype, ref pResult);
         }
 
         protected override void CreateSink()
