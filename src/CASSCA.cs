@@ -1291,7 +1291,7 @@ namespace AxCASSCALELib
                 cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, 
                         typeof(CASSCALELib._DCasScaleEvents));
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -1302,7 +1302,7 @@ namespace AxCASSCALELib
             {
                 cookie.Disconnect();
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
         }
@@ -1313,7 +1313,7 @@ namespace AxCASSCALELib
            {
                ocx = (CASSCALELib._DCasScale)this.GetOcx();
            }
-           catch (Exception e)
+           catch (Exception)
            {
            }
         }
