@@ -101,35 +101,30 @@ namespace AxCASSCALELib
 
         public virtual void ErrorEvent(string sIP, int iErrorCode)
         {
-            _DCasScaleEvents_ErrorEventEvent errorEventEvent = new _DCasScaleEvents_ErrorEventEvent(sIP, iErrorCode);
-            parent.RaiseOnErrorEvent(parent, errorEventEvent);
+            parent.RaiseOnErrorEvent(parent, new _DCasScaleEvents_ErrorEventEvent(sIP, iErrorCode));
         }
 
         public virtual void DataEvent(int iDataType, int iCount)
         {
-            _DCasScaleEvents_DataEventEvent dataEventEvent = new _DCasScaleEvents_DataEventEvent(iDataType, iCount);
-            parent.RaiseOnDataEvent(parent, dataEventEvent);
+            parent.RaiseOnDataEvent(parent, new _DCasScaleEvents_DataEventEvent(iDataType, iCount));
         }
 
         public virtual void RecvEvent(object sIP, int iTransType, int iDataType, int iResult, object vData)
         {
-            _DCasScaleEvents_RecvEventEvent recvEventEvent = new _DCasScaleEvents_RecvEventEvent(sIP, iTransType,
-                iDataType, iResult, vData);
-            parent.RaiseOnRecvEvent(parent, recvEventEvent);
+            parent.RaiseOnRecvEvent(parent, new _DCasScaleEvents_RecvEventEvent(sIP, iTransType, iDataType,
+                iResult, vData));
         }
 
         public virtual void RecvEventString(string sIP, short shScaleID, int iTransType, int iDataType,
             int iResult, string sData)
         {
-            _DCasScaleEvents_RecvEventStringEvent recvEventStringEvent = new _DCasScaleEvents_RecvEventStringEvent(sIP,
-                shScaleID, iTransType, iDataType, iResult, sData);
-            parent.RaiseOnRecvEventString(parent, recvEventStringEvent);
+            parent.RaiseOnRecvEventString(parent, new _DCasScaleEvents_RecvEventStringEvent(sIP, shScaleID,
+                iTransType, iDataType, iResult, sData));
         }
 
         public virtual void StateEvent(string sIP, short shScaleID, int iState)
         {
-            _DCasScaleEvents_StateEventEvent stateEventEvent = new _DCasScaleEvents_StateEventEvent(sIP, shScaleID, iState);
-            parent.RaiseOnStateEvent(parent, stateEventEvent);
+            parent.RaiseOnStateEvent(parent, new _DCasScaleEvents_StateEventEvent(sIP, shScaleID, iState));
         }
     }
 }
