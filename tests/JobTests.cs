@@ -24,7 +24,7 @@ public class JobTests
     {
         AxCasScale ax = Attach();
         ax.RecvEventString += (s, e) => received.Add(e);
-        ax.ConnectionEx3(IP, 20304, 1, 0, "1.0", 1);
+        ax.ConnectionEx3(IP, 20304, 1, 0, "1.0", CasScale.PLUData);
         return ax;
     }
 
@@ -48,9 +48,9 @@ public class JobTests
         Assert.Equal(0, ax.Connection("", 20304, 1, 0));
         Assert.Equal(1, ax.Connection("127.0.0.1", 20304, 1, 0));
         Assert.Equal(1, ax.ConnectionEx("127.0.0.2", 20304, 2, 0, "1.0"));
-        Assert.Equal(1, ax.ConnectionEx2("127.0.0.3", 20304, 3, 0, "1.0", 1));
-        Assert.Equal(1, ax.ConnectionEx3("127.0.0.4", 20304, 4, 0, "1.0", 1));
-        Assert.Equal(1, ax.ConnectionEx4("127.0.0.5", 20304, 5, 0, "1.0", 1, 0));
+        Assert.Equal(1, ax.ConnectionEx2("127.0.0.3", 20304, 3, 0, "1.0", CasScale.PLUData));
+        Assert.Equal(1, ax.ConnectionEx3("127.0.0.4", 20304, 4, 0, "1.0", CasScale.PLUData));
+        Assert.Equal(1, ax.ConnectionEx4("127.0.0.5", 20304, 5, 0, "1.0", CasScale.PLUData, 0));
         Assert.Equal(5, ax.GetState());
         Assert.Equal(1, ax.DisconnectOne("127.0.0.1"));
         Assert.Equal(0, ax.DisconnectOne("127.0.0.1"));
@@ -166,14 +166,14 @@ public class JobTests
         ax.RecvEvent += (s, e) => received.Add(string.Join(" ", e.sIP, e.iTransType, e.iDataType, e.iResult, e.vData));
         ax.ErrorEvent += (s, e) => errors.Add(e.sIP + " " + e.iErrorCode);
 
-        Assert.Equal(1, ax.SendDataString(IP, 1, 0, "1.0", 3, 2, "Fresh today"));
-        Assert.Equal(1, ax.SendData(IP, 0, "1.0", 3, 1, "1,7,Apple,350"));
-        Assert.Equal(1, ax.SendDataBstr(IP, 1, 0, "1.0", 2, 1, "1,8,Pear,420"));
+        Assert.Equal(1, ax.SendDataString(IP, 1, 0, "1.0", CasScale.Download, CasScale.MessageData, "Fresh today"));
+        Assert.Equal(1, ax.SendData(IP, 0, "1.0", CasScale.Download, CasScale.PLUData, "1,7,Apple,350"));
+        Assert.Equal(1, ax.SendDataBstr(IP, 1, 0, "1.0", CasScale.Upload, CasScale.PLUData, "1,8,Pear,420"));
         ax.dwPLU = 9;
         ax.Name1 = "Plum";
         ax.UnitPrice = 500;
-        Assert.Equal(1, ax.SendDataProperty(IP, 0, "1.0", 3, 1));
-        Assert.Equal(0, ax.SendDataString("127.0.0.9", 9, 0, "1.0", 3, 2, "Sale"));
+        Assert.Equal(1, ax.SendDataProperty(IP, 0, "1.0", CasScale.Download, CasScale.PLUData));
+        Assert.Equal(0, ax.SendDataString("127.0.0.9", 9, 0, "1.0", CasScale.Download, CasScale.MessageData, "Sale"));
 
         Assert.Equal(new[] { IP + " 1 3 2 1001 Fresh today", "127.0.0.9 9 3 2 1002 Sale" },
             strings.ConvertAll(e => string.Join(" ", e.sIP, e.shScaleID, e.iTransType, e.iDataType, e.iResult, e.sData)));
@@ -182,18 +182,18 @@ public class JobTests
         Assert.Equal(new[] { "127.0.0.9 " + CasScale.Failed }, errors);
 
         int result = 0;
-        Assert.Equal(1, ax.GetTransStatus(IP, 2, ref result));
+        Assert.Equal(1, ax.GetTransStatus(IP, CasScale.Upload, ref result));
         Assert.Equal(CasScale.Done, result);
-        Assert.Equal(1, ax.GetTransStatus("127.0.0.9", 3, ref result));
+        Assert.Equal(1, ax.GetTransStatus("127.0.0.9", CasScale.Download, ref result));
         Assert.Equal(CasScale.Failed, result);
-        Assert.Equal(0, ax.GetTransStatus("127.0.0.9", 2, ref result));
+        Assert.Equal(0, ax.GetTransStatus("127.0.0.9", CasScale.Upload, ref result));
     }
 
     [Fact]
     public void GivesScaleInfoAndStops()
     {
         AxCasScale ax = Attach();
-        ax.ConnectionEx3(IP, 20304, 1, 5, "2.1", 1);
+        ax.ConnectionEx3(IP, 20304, 1, 5, "2.1", CasScale.PLUData);
         Assert.Equal(1, ax.GetScaleInfo());
         object info = null;
         Assert.Equal(1, ax.GetScaleInfoData(IP, ref info));
